@@ -1,0 +1,7 @@
+namespace Tests
+{
+  public class TestPasses : Test
+  {
+    public override bool test() { return true; }
+  }
+}

@@ -1,0 +1,7 @@
+namespace Tests
+{
+	public abstract class Test
+	{
+		public abstract bool test();
+	}
+}
