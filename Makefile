@@ -1,7 +1,7 @@
 all:
 	mkdir -p build/tests
-	mcs -out:build/TestHarness.exe 002_TestHarness/src/*.cs
-	mcs -t:library -r:build/TestHarness.exe -out:build/tests/Tests.dll 001_Tests/src/*.cs
+	mcs -out:build/TestHarness.exe TestHarness/*.cs
+	mcs -t:library -r:build/TestHarness.exe -out:build/tests/Tests.dll Tests/*.cs
 
 test: all
 	mkdir -p build/empty && cd build && mono TestHarness.exe empty
