@@ -5,6 +5,8 @@ namespace TestHarness
 {
 	public partial class Loader : MarshalByRefObject
 	{
+		private string path_;
+
 		public Loader()
 		{
 		}

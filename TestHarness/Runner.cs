@@ -4,8 +4,6 @@ namespace TestHarness
 {
 	public partial class Loader
 	{
-		private string path_;
-
 		public void RunTests()
 		{
 			foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
